@@ -1009,7 +1009,7 @@ namespace EVVONO
             ChargePumpSettingCopyBox.SelectedIndex = ChargePumpSettingBox.SelectedIndex;
         }
 
-        private void CallBuildRegisters(object sender, KeyEventArgs e)
+        private void CallBuildRegisters(object sender, EventArgs e)
         {
             BuildRegisters();
         }

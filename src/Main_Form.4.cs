@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.IO;
 
 using EVVONO;
-using Communication;
 using sdpApi1;
 using System.Threading;
 
