@@ -566,8 +566,8 @@ namespace EVVONO
             log("Writing R4 (Load 1)...");
             WriteToDevice(this.Reg[4]);
             
-            // The second R4 load is written only when ADF4158 is checked.
-            if (ADF4158.Checked)
+            // The second R4 load (the down ramp's divider) is written only when ADF4159 is checked.
+            if (ADF4159.Checked)
             {
                 log("Writing R4 (Load 2)...");
                 WriteToDevice(this.RegA[4]);

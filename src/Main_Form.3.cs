@@ -294,7 +294,7 @@ namespace EVVONO
             TXRampCLKBox.SelectedIndex = 0;
             TXdataTriggerBox.SelectedIndex = 0;
             TXDATAInvertBox.SelectedIndex = 0;
-            CLKDividerBox2Down.Value = 0;
+            CLKDividerBox2Down.Value = 2;
             DEVDownBox.Value = 0;
             DEVOffDownBox.Value = 0;
             StepDownBox.Value = 0;

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using EVVONO;
 using Xunit;
@@ -29,8 +31,11 @@ namespace EVVONO.Tests
         public void Dispose()
         {
             Console.SetOut(console);
-            form.Close();
-            form.Dispose();
+            if (!form.IsDisposed)
+            {
+                form.Close();
+                form.Dispose();
+            }
         }
 
         protected T Get<T>(string name) where T : Control
@@ -43,9 +48,28 @@ namespace EVVONO.Tests
             return Get<Control>(name).Text;
         }
 
+        protected string Status
+        {
+            get { return Get<StatusStrip>("MainFormStatusBar").Items["DeviceConnectionStatus"].Text; }
+        }
+
         protected ToolStripMenuItem Menu(string name)
         {
-            return (ToolStripMenuItem)Get<MenuStrip>("MainFormMenu").Items.Find(name, true)[0];
+            return Menu(Get<MenuStrip>("MainFormMenu").Items, name);
+        }
+
+        private static ToolStripMenuItem Menu(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                ToolStripMenuItem found = menu == null ? null : menu.Name == name ? menu : Menu(menu.DropDownItems, name);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
 
         protected void ShowTab(string name)
@@ -78,6 +102,31 @@ namespace EVVONO.Tests
         protected string Board
         {
             get { return board.ToString(); }
+        }
+
+        /// <summary>The 32-bit words written to the stand-in boards since the last Forget, in order.</summary>
+        protected uint[] Words()
+        {
+            List<uint> words = new List<uint>();
+            foreach (Match m in Regex.Matches(Board, "request 0xDD write (..) (..) (..) (..)|SPI write 0x(\\w+)"))
+            {
+                string hex = m.Groups[5].Success ? m.Groups[5].Value
+                    : m.Groups[4].Value + m.Groups[3].Value + m.Groups[2].Value + m.Groups[1].Value;
+                words.Add(Convert.ToUInt32(hex, 16));
+            }
+            return words.ToArray();
+        }
+
+        /// <summary>The word shown in a register box.</summary>
+        protected uint Word(string box)
+        {
+            return Convert.ToUInt32(Text(box), 16);
+        }
+
+        /// <summary>Raises a control's event as Windows Forms would, e.g. "OnDoubleClick".</summary>
+        protected void Raise(string control, string onEvent)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(control), new object[] { EventArgs.Empty });
         }
 
         protected void Forget()
