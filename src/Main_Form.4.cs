@@ -50,6 +50,7 @@ namespace EVVONO
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AutoWriteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.specialToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.resetToDefaultValuesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cPDownAfterR0R1WritesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -666,7 +667,8 @@ namespace EVVONO
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.AutoWriteToolStripMenuItem,
-            this.specialToolStripMenuItem});
+            this.specialToolStripMenuItem,
+            this.resetToDefaultValuesToolStripMenuItem});
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
             this.toolsToolStripMenuItem.Size = new System.Drawing.Size(48, 20);
             this.toolsToolStripMenuItem.Text = "Tools";
@@ -686,6 +688,13 @@ namespace EVVONO
             this.specialToolStripMenuItem.Name = "specialToolStripMenuItem";
             this.specialToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
             this.specialToolStripMenuItem.Text = "Special";
+            // 
+            // resetToDefaultValuesToolStripMenuItem
+            // 
+            this.resetToDefaultValuesToolStripMenuItem.Name = "resetToDefaultValuesToolStripMenuItem";
+            this.resetToDefaultValuesToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.resetToDefaultValuesToolStripMenuItem.Text = "Reset to default values";
+            this.resetToDefaultValuesToolStripMenuItem.Click += new System.EventHandler(this.resetToDefaultValuesToolStripMenuItem_Click);
             // 
             // cPDownAfterR0R1WritesToolStripMenuItem
             // 

@@ -75,6 +75,7 @@ namespace EVVONO
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AutoWriteToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem specialToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem resetToDefaultValuesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cPDownAfterR0R1WritesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
