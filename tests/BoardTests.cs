@@ -9,14 +9,6 @@ namespace EVVONO.Tests
 {
     public class BoardTests : FormTest
     {
-        private static readonly string[] WriteAllOrder =
-            { "R7Box", "R6Box", "R6ABox", "R5Box", "R5ABox", "R4Box", "R4ABox", "R3Box", "R2Box", "R1Box", "R0Box" };
-
-        private uint[] Boxes(params string[] boxes)
-        {
-            return boxes.Select(Word).ToArray();
-        }
-
         [Fact]
         public void TheUsbAdapterBoardConnectsAndItsRemovalAndAttachAreHandled()
         {

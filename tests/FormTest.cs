@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -121,6 +122,16 @@ namespace EVVONO.Tests
         protected uint Word(string box)
         {
             return Convert.ToUInt32(Text(box), 16);
+        }
+
+        /// <summary>The register boxes in the order Write All sends their words.</summary>
+        protected static readonly string[] WriteAllOrder =
+            { "R7Box", "R6Box", "R6ABox", "R5Box", "R5ABox", "R4Box", "R4ABox", "R3Box", "R2Box", "R1Box", "R0Box" };
+
+        /// <summary>The words shown in these register boxes.</summary>
+        protected uint[] Boxes(params string[] boxes)
+        {
+            return boxes.Select(Word).ToArray();
         }
 
         /// <summary>Raises a control's event as Windows Forms would, e.g. "OnDoubleClick".</summary>

@@ -6,12 +6,6 @@ namespace EVVONO.Tests
 {
     public class RampTests : FormTest
     {
-        private uint[] AllRegisters()
-        {
-            return new[] { "R7Box", "R6Box", "R6ABox", "R5Box", "R5ABox", "R4Box", "R4ABox", "R3Box", "R2Box", "R1Box", "R0Box" }
-                .Select(Word).ToArray();
-        }
-
         [Fact]
         public void APresetWritesTheRampOffThenAllRegistersWithTheRampOn()
         {
@@ -26,7 +20,7 @@ namespace EVVONO.Tests
             uint[] words = Words();
             Assert.Equal(0x80000000u, Word("R0Box") & 0x80000000u);
             Assert.Equal(Word("R0Box") & 0x7FFFFFFFu, words[0]);
-            Assert.Equal(AllRegisters(), words.Skip(words.Length - 11));
+            Assert.Equal(Boxes(WriteAllOrder), words.Skip(words.Length - 11));
         }
 
         [Fact]
