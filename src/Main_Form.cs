@@ -407,6 +407,9 @@ namespace EVVONO
             Application.DoEvents();
 
             //Try to connect
+            // Cleared first so a stale true from a board since removed cannot mark this attempt
+            // as loaded.
+            FirmwareLoaded = false;
             int VID = 1110, PID1 = 46093, PID2 = 46083;
             // The adapter with PID1 gets the 2_0 firmware. Only if it is absent is PID2 tried,
             // with the 1_0 firmware.

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CyUSB;
 using Xunit;
@@ -21,6 +22,15 @@ namespace EVVONO.Tests
             Assert.Equal("USB adapter board removed.", Status);
             Assert.Contains("USB device removal detected.", Text("EventLog"));
             Assert.True(Get<Button>("ConnectDeviceButton").Enabled);
+
+            // With the board unplugged, Connect finds no adapter and says so.
+            object list = typeof(Main_Form).GetField("usbDevices", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            FieldInfo adapter = list.GetType().GetField("board", BindingFlags.Instance | BindingFlags.NonPublic);
+            object plugged = adapter.GetValue(list);
+            adapter.SetValue(list, new CyFX2Device(0, 0));
+            Click("ConnectDeviceButton");
+            Assert.Contains("No USB adapter board attached.", Text("EventLog"));
+            adapter.SetValue(list, plugged);
 
             Call("usbDevices_DeviceAttached", null, EventArgs.Empty);
             Assert.Equal("USB adapter board connected.", Status);
