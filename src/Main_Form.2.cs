@@ -191,11 +191,18 @@ namespace EVVONO
             // Direction comes from comparing the new value with the last one seen: up adds one
             // channel spacing, down subtracts it. The label value is divided by 1000 first, so a
             // spacing of 100 moves the output by 0.1. Both texts must parse as numbers.
-            if (ChannelUpDownButton.Value > ChannelUpDownCount)
-                RFOutFreqBox.Text = (Convert.ToDouble(RFOutFreqBox.Text) + (Convert.ToDouble(ChannelSpacingLabel.Text) / 1000)).ToString();
+            try
+            {
+                if (ChannelUpDownButton.Value > ChannelUpDownCount)
+                    RFOutFreqBox.Text = (Convert.ToDouble(RFOutFreqBox.Text) + (Convert.ToDouble(ChannelSpacingLabel.Text) / 1000)).ToString();
 
-            else
-                RFOutFreqBox.Text = (Convert.ToDouble(RFOutFreqBox.Text) - (Convert.ToDouble(ChannelSpacingLabel.Text) / 1000)).ToString();
+                else
+                    RFOutFreqBox.Text = (Convert.ToDouble(RFOutFreqBox.Text) - (Convert.ToDouble(ChannelSpacingLabel.Text) / 1000)).ToString();
+            }
+            catch (FormatException)
+            {
+                // Empty or non-numeric frequency text is left as it is.
+            }
 
             // Stored after the step so the next change is compared with this value.
             ChannelUpDownCount = (int)ChannelUpDownButton.Value;

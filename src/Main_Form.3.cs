@@ -314,7 +314,15 @@ namespace EVVONO
         
         private void JumpUpButton_Click(object sender, EventArgs e)
         {
-            RFOutFreqBox.Text = (Convert.ToDouble(RFOutFreqBox.Text) + (Convert.ToDouble(JumpSizeBox.Text))).ToString();
+            try
+            {
+                RFOutFreqBox.Text = (Convert.ToDouble(RFOutFreqBox.Text) + (Convert.ToDouble(JumpSizeBox.Text))).ToString();
+            }
+            catch (FormatException)
+            {
+                // Empty or non-numeric frequency or jump size: nothing is written.
+                return;
+            }
             // R1 is written before R0, with R1R0DelayBox milliseconds between them. DoEvents lets
             // the form repaint around the sleep, which blocks the UI thread. Casting the box's
             // decimal value to int drops any fraction.
@@ -329,7 +337,15 @@ namespace EVVONO
         {
             // Same sequence as JumpUp with the jump subtracted. Nothing here stops the frequency
             // going below any limit.
-            RFOutFreqBox.Text = (Convert.ToDouble(RFOutFreqBox.Text) - (Convert.ToDouble(JumpSizeBox.Text))).ToString();
+            try
+            {
+                RFOutFreqBox.Text = (Convert.ToDouble(RFOutFreqBox.Text) - (Convert.ToDouble(JumpSizeBox.Text))).ToString();
+            }
+            catch (FormatException)
+            {
+                // Empty or non-numeric frequency or jump size: nothing is written.
+                return;
+            }
             WriteR1Button.PerformClick();
             Application.DoEvents();
             System.Threading.Thread.Sleep((int)(R1R0DelayBox.Value));

@@ -28,8 +28,16 @@ namespace EVVONO
                 RegPrevA[i] = RegA[i];
             }
             #region Initial Declarations
-            RFout = Convert.ToDouble(RFOutFreqBox.Text);
-            REFin = Convert.ToDouble(RefFreqBox.Text);
+            try
+            {
+                RFout = Convert.ToDouble(RFOutFreqBox.Text);
+                REFin = Convert.ToDouble(RefFreqBox.Text);
+            }
+            catch (FormatException)
+            {
+                // Empty or non-numeric frequency text: the registers keep their last values.
+                return;
+            }
             // Index 31 and index + 1 both give 32 here. No selection (-1) falls back to R = 1.
             if (RcounterBox.SelectedIndex == 31)
             {
