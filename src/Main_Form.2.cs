@@ -614,7 +614,7 @@ namespace EVVONO
             {
                 uint directWord;
                 // Base 16 accepts an optional "0x" prefix. Empty text, non-hex characters or
-                // values over 32 bits throw, and the empty catch drops them without logging.
+                // values over 32 bits throw, and the catch logs that nothing was written.
                 directWord = Convert.ToUInt32(DirectWriteBox.Text, 16);
                 log("Writing 0x" + String.Format("{0:X}", directWord));
                 WriteToDevice(directWord);
@@ -622,7 +622,7 @@ namespace EVVONO
 
             catch
             {
-
+                log("Writing failed. Enter up to 8 hex digits.");
             }
         }
         private void WriteR0Button_Click(object sender, EventArgs e)

@@ -31,6 +31,11 @@ namespace EVVONO
                 // If no device is connected, the transfer is skipped and the parse below runs on
                 // the fill values of 5 set above.
                 XferSuccess = connectedDevice.ControlEndPt.XferData(ref buffer, ref buffer_length); //check the first bytes in 'buffer' array
+                if (!XferSuccess)
+                {
+                    log("Readback failed.");
+                    return;
+                }
             }
 
             //Parse the bytes for N [INT register]

@@ -794,10 +794,15 @@ namespace EVVONO
                     status = g_session.bitClear(0x01); //drives the GPIO line low
                     session.wordSize = 32;
                     status = session.writeU32(words);
-                    status = g_session.bitSet(0x01); //drives the GPIO line high
+                    status |= g_session.bitSet(0x01); //drives the GPIO line high
                     configQuiet(sdp.ID1Connector, 3); //makes SDP high-z
                     if (status == 0)
                         log("0x" + String.Format("{0:X}", data) + " written to device.");
+                    else
+                    {
+                        log("Writing failed. Try restarting application...");
+                        EventLog.BackColor = System.Drawing.Color.Tomato;
+                    }
                 }
                 else
                 {
