@@ -85,6 +85,9 @@ namespace EVVONO.Tests
 
             Assert.True(Shown("RFWarningIcon"));
             Assert.Equal("1E0000", Text("R0Box"));
+
+            Raise("RFOutFreqBox", "OnValidated"); // the user leaves the box
+            Assert.Equal("1E0000", Text("R0Box"));
         }
 
         [Fact]
