@@ -39,21 +39,21 @@ namespace EVVONO
             }
 
             //Parse the bytes for N [INT register]
-            long int_reg = 0;
+            long frac_reg = 0;
             // Integer value: 12 bits, all 8 bits of buffer[0] then the high nibble of buffer[1].
             // E.g. 0x12, 0x34 gives 0x123 = 291.
-            long n_high = (buffer[0] << 4);
-            n_high += ((buffer[1] & 0xF0) >> 4);
+            long int_reg = (buffer[0] << 4);
+            int_reg += ((buffer[1] & 0xF0) >> 4);
             
             //Build the frac register from byte data [FRAC register]
-            int_reg = ((buffer[1] & 0x0F) << 21);
-            int_reg += buffer[2] << 13;
-            int_reg += buffer[3] << 5;
-            int_reg += (buffer[4] & 0x1F);
+            frac_reg = ((buffer[1] & 0x0F) << 21);
+            frac_reg += buffer[2] << 13;
+            frac_reg += buffer[3] << 5;
+            frac_reg += (buffer[4] & 0x1F);
 
             //Display in register readback boxes
-            ReturnFracBox.Text = int_reg.ToString();
-            ReturnIntBox.Text = n_high.ToString();           
+            ReturnFracBox.Text = frac_reg.ToString();
+            ReturnIntBox.Text = int_reg.ToString();           
         }
 
         private void BleedCalculation()
