@@ -312,7 +312,7 @@ namespace EVVONO
                 {
 
                     // Compose a vendor specific control command
-                    CyUSB.CyControlEndPoint PDOutEndPoint = ((CyUSB.CyUSBDevice)connectedDevice).ControlEndPt;
+                    CyUSB.CyControlEndPoint PDOutEndPoint = connectedDevice.ControlEndPt;
                     PDOutEndPoint.Target = CyUSB.CyConst.TGT_DEVICE;
                     PDOutEndPoint.ReqType = CyUSB.CyConst.REQ_VENDOR;
                     PDOutEndPoint.Direction = CyUSB.CyConst.DIR_TO_DEVICE;
@@ -340,7 +340,7 @@ namespace EVVONO
                         log("TXDATA pulse failed.");
                     }
 
-                    PDOutEndPoint = ((CyUSB.CyUSBDevice)connectedDevice).ControlEndPt;
+                    PDOutEndPoint = connectedDevice.ControlEndPt;
                     PDOutEndPoint.Target = CyUSB.CyConst.TGT_DEVICE;
                     PDOutEndPoint.ReqType = CyUSB.CyConst.REQ_VENDOR;
                     PDOutEndPoint.Direction = CyUSB.CyConst.DIR_TO_DEVICE;
@@ -516,7 +516,7 @@ namespace EVVONO
             // CLK1 x CLK2 (up) / PFDFreq, shown with at most two decimals: 10 x 100 / 100 gives
             // "10 μs". Because the division is in double, a zero PFDFreq gives infinity or NaN
             // text instead of throwing.
-            FastlockTimerLabel.Text = "Wideband timer: " + ((double)(double)(CLK1Box.Value * CLKDividerBox2Up.Value) / (double)(double)PFDFreq).ToString("0.##") + " μs";
+            FastlockTimerLabel.Text = "Wideband timer: " + ((double)(CLK1Box.Value * CLKDividerBox2Up.Value) / (double)PFDFreq).ToString("0.##") + " μs";
 
 
             // Shown only for ADF4159 in clock divider mode index 1.

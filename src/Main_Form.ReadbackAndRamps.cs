@@ -74,7 +74,7 @@ namespace EVVONO
             updated_bleed_current = Math.Round((4 * cp_current) / (double)N,3)*1000;
             
             //Display the numbers with which to determine the updated bleed current
-            BleedCalculationLabel.Text = "4 * ".ToString();
+            BleedCalculationLabel.Text = "4 * ";
             BleedCalculationLabel.Text += ChargePumpSettingBox.Text;
             BleedCalculationLabel.Text += " mA";
             BleedCalculationLabel.Text += " / ";

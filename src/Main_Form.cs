@@ -94,7 +94,7 @@ namespace EVVONO
             MOD = Convert.ToUInt32(Math.Pow(2, 25));
             FRAC = Convert.ToUInt32((FRAC_MSB * Math.Pow(2, 13)) + FRAC_LSB);
 
-            ChannelSpacingLabel.Text = ((PFDFreq / MOD) * (decimal)1000).ToString("0.###############"); //chanel spacing in KHz
+            ChannelSpacingLabel.Text = ((PFDFreq / MOD) * 1000).ToString("0.###############"); //chanel spacing in KHz
 
             INTBox.Text = INT.ToString();
             MODBox.Text = MOD.ToString();
